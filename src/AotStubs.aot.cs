@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// class, and every generic instantiation it forces would go with it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// This stub covers inequality as reached through PhysicsRaycaster in a graph. The operator
