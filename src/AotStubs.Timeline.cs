@@ -818,7 +818,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
         /// <summary>
         /// This stub covers equality through TextContainer. Only the truth test and equality are
-        /// stubbed for this type in this file; its inequality stub stands in AotStubs.2.cs.
+        /// stubbed for this type in this file; its inequality stub stands in AotStubs.TMPro.cs.
         /// </summary>
         [Preserve]
         public static void TMPro_TextContainer_op_Equality()
