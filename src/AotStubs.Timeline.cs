@@ -20,13 +20,13 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Both operands are declared with the base type because that is where the operator
             // lives. A derived type in the declaration would still bind to the same base operator.
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
             // The equality and inequality operators are declared on UnityEngine.Object, not on the
             // type named in the method, so the operands are typed as UnityEngine.Object. Unity's
             // operator treats a destroyed object as equal to null, which plain reference
             // comparison would not do.
-            _ = A_0 != A_1;
+            _ = left != right;
             // The invoker type is closed over UnityEngine.Object twice plus Boolean, matching the
             // operator's real signature. Ahead-of-time compilation can only run generic code whose
             // exact type arguments appear somewhere in compiled code, so this line is what makes
@@ -35,7 +35,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This calls Invoke with the target and both operands, so the three-argument call path
             // is generated for this exact type combination. Only the compiled reference matters
             // here; the default arguments are placeholders for the call shape.
-            invoker_UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality_p0_p1.Invoke(default, left, right);
             // This second call passes only the target, reaching a different Invoke overload.
             // Keeping both calls means both entry points for this instantiation survive
             // compilation, whichever one the graph runtime uses.
@@ -51,18 +51,18 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The single operand is base-typed because the bool conversion is declared on
             // UnityEngine.Object.
-            UnityEngine.Object A_0 = default;
+            UnityEngine.Object operand = default;
             // This explicit cast invokes UnityEngine.Object's implicit bool conversion, which
             // yields false for null and for destroyed objects. A graph's truth test on any object
             // relies on that conversion being compiled in.
-            _ = (bool)A_0;
+            _ = (bool)operand;
             // The invoker for the truth test takes a single UnityEngine.Object and returns
             // Boolean. This is a different generic shape from the comparison invokers, so it needs
             // its own instantiation.
             var invoker_UnityEngine_EventSystems_UIBehaviour_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // This passes the target and the single operand, so the one-argument call path is
             // compiled for this instantiation.
-            invoker_UnityEngine_EventSystems_UIBehaviour_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_EventSystems_UIBehaviour_op_Implicit_p0.Invoke(default, operand);
             // This is the target-only overload again, kept alongside the full-argument call so
             // that both paths exist for this shape.
             invoker_UnityEngine_EventSystems_UIBehaviour_op_Implicit_p0.Invoke(default);
@@ -76,13 +76,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
             // The discard keeps the comparison as a real operator call while nothing reads the
             // result.
-            _ = A_0 == A_1;
+            _ = left == right;
             var invoker_UnityEngine_EventSystems_UIBehaviour_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_EventSystems_UIBehaviour_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_EventSystems_UIBehaviour_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_EventSystems_UIBehaviour_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -93,13 +93,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
             // The discarded inequality still emits the op_Inequality call, and that call is what
             // roots the operator for the linker.
-            _ = A_0 != A_1;
+            _ = left != right;
             var invoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_EventSystems_UIBehaviour_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -110,10 +110,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_ActivationTrack_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_ActivationTrack_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_ActivationTrack_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_ActivationTrack_op_Implicit_p0.Invoke(default);
         }
 
@@ -124,11 +124,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_ActivationTrack_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_ActivationTrack_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_ActivationTrack_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_ActivationTrack_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -138,11 +138,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_ActivationTrack_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_ActivationTrack_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_ActivationTrack_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_ActivationTrack_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -152,10 +152,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit_p0.Invoke(default);
         }
 
@@ -165,11 +165,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -179,11 +179,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -193,10 +193,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_AnimationTrack_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AnimationTrack_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_AnimationTrack_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_AnimationTrack_op_Implicit_p0.Invoke(default);
         }
 
@@ -206,11 +206,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_AnimationTrack_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AnimationTrack_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_AnimationTrack_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_AnimationTrack_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -220,11 +220,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_AnimationTrack_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AnimationTrack_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_AnimationTrack_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_AnimationTrack_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -234,10 +234,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_TimelineAsset_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_TimelineAsset_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_TimelineAsset_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_TimelineAsset_op_Implicit_p0.Invoke(default);
         }
 
@@ -247,11 +247,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TimelineAsset_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_TimelineAsset_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_TimelineAsset_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_TimelineAsset_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_TimelineAsset_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -261,11 +261,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_TimelineAsset_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_TimelineAsset_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_TimelineAsset_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_TimelineAsset_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -275,10 +275,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_TrackAsset_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_TrackAsset_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_TrackAsset_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_TrackAsset_op_Implicit_p0.Invoke(default);
         }
 
@@ -288,11 +288,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_TrackAsset_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_TrackAsset_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_TrackAsset_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_TrackAsset_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -302,11 +302,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_TrackAsset_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_TrackAsset_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_TrackAsset_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_TrackAsset_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -316,10 +316,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit_p0.Invoke(default);
         }
 
@@ -329,11 +329,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -343,11 +343,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -357,10 +357,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_AudioTrack_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AudioTrack_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_AudioTrack_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_AudioTrack_op_Implicit_p0.Invoke(default);
         }
 
@@ -370,11 +370,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_AudioTrack_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AudioTrack_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_AudioTrack_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_AudioTrack_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -384,11 +384,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_AudioTrack_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_AudioTrack_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_AudioTrack_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_AudioTrack_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -398,10 +398,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit_p0.Invoke(default);
         }
 
@@ -411,11 +411,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -425,11 +425,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_ControlPlayableAsset_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -439,10 +439,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_ControlTrack_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_ControlTrack_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_ControlTrack_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_ControlTrack_op_Implicit_p0.Invoke(default);
         }
 
@@ -452,11 +452,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_ControlTrack_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_ControlTrack_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_ControlTrack_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_ControlTrack_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -466,11 +466,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_ControlTrack_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_ControlTrack_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_ControlTrack_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_ControlTrack_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -480,10 +480,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_Marker_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_Marker_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_Marker_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_Marker_op_Implicit_p0.Invoke(default);
         }
 
@@ -493,11 +493,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_Marker_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_Marker_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_Marker_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_Marker_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -507,11 +507,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_Marker_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_Marker_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_Marker_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_Marker_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -521,10 +521,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_MarkerTrack_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_MarkerTrack_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_MarkerTrack_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_MarkerTrack_op_Implicit_p0.Invoke(default);
         }
 
@@ -534,11 +534,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_MarkerTrack_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_MarkerTrack_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_MarkerTrack_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_MarkerTrack_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -548,11 +548,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_MarkerTrack_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_MarkerTrack_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_MarkerTrack_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_MarkerTrack_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -562,10 +562,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_SignalAsset_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalAsset_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_SignalAsset_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_SignalAsset_op_Implicit_p0.Invoke(default);
         }
 
@@ -575,11 +575,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_SignalAsset_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalAsset_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_SignalAsset_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_SignalAsset_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -589,11 +589,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_SignalAsset_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalAsset_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_SignalAsset_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_SignalAsset_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -603,10 +603,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_SignalEmitter_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalEmitter_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_SignalEmitter_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_SignalEmitter_op_Implicit_p0.Invoke(default);
         }
 
@@ -616,11 +616,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_SignalEmitter_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalEmitter_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_SignalEmitter_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_SignalEmitter_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -630,11 +630,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_SignalEmitter_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalEmitter_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_SignalEmitter_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_SignalEmitter_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -644,10 +644,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_SignalReceiver_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalReceiver_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_SignalReceiver_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_SignalReceiver_op_Implicit_p0.Invoke(default);
         }
 
@@ -657,11 +657,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_SignalReceiver_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalReceiver_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_SignalReceiver_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_SignalReceiver_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -671,11 +671,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_SignalReceiver_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalReceiver_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_SignalReceiver_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_SignalReceiver_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -685,10 +685,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_SignalTrack_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalTrack_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_SignalTrack_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_SignalTrack_op_Implicit_p0.Invoke(default);
         }
 
@@ -698,11 +698,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_SignalTrack_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalTrack_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_SignalTrack_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_SignalTrack_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -712,11 +712,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_SignalTrack_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_SignalTrack_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_SignalTrack_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_SignalTrack_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -726,10 +726,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_GroupTrack_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_GroupTrack_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_GroupTrack_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_GroupTrack_op_Implicit_p0.Invoke(default);
         }
 
@@ -739,11 +739,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_GroupTrack_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_GroupTrack_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_GroupTrack_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_GroupTrack_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -753,11 +753,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_GroupTrack_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_GroupTrack_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_GroupTrack_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_GroupTrack_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -767,10 +767,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_UnityEngine_Timeline_PlayableTrack_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_PlayableTrack_op_Implicit_p0.Invoke(default, A_0);
+            invoker_UnityEngine_Timeline_PlayableTrack_op_Implicit_p0.Invoke(default, operand);
             invoker_UnityEngine_Timeline_PlayableTrack_op_Implicit_p0.Invoke(default);
         }
 
@@ -780,11 +780,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 == A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left == right;
             var invoker_UnityEngine_Timeline_PlayableTrack_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_PlayableTrack_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_PlayableTrack_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_PlayableTrack_op_Equality_p0_p1.Invoke(default);
         }
 
@@ -794,11 +794,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            _ = A_0 != A_1;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            _ = left != right;
             var invoker_UnityEngine_Timeline_PlayableTrack_op_Inequality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_UnityEngine_Timeline_PlayableTrack_op_Inequality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_UnityEngine_Timeline_PlayableTrack_op_Inequality_p0_p1.Invoke(default, left, right);
             invoker_UnityEngine_Timeline_PlayableTrack_op_Inequality_p0_p1.Invoke(default);
         }
 
@@ -809,10 +809,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextContainer_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            _ = (bool)A_0;
+            UnityEngine.Object operand = default;
+            _ = (bool)operand;
             var invoker_TMPro_TextContainer_op_Implicit_p0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker_TMPro_TextContainer_op_Implicit_p0.Invoke(default, A_0);
+            invoker_TMPro_TextContainer_op_Implicit_p0.Invoke(default, operand);
             invoker_TMPro_TextContainer_op_Implicit_p0.Invoke(default);
         }
 
@@ -823,15 +823,15 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextContainer_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
             // The discarded equality keeps the op_Equality call compiled for this graph member.
-            _ = A_0 == A_1;
+            _ = left == right;
             // This is the same two-object Boolean invoker shape as the other equality stubs. The
             // linker and AOT compiler treat it as one instantiation, so repeating it here is
             // harmless.
             var invoker_TMPro_TextContainer_op_Equality_p0_p1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker_TMPro_TextContainer_op_Equality_p0_p1.Invoke(default, A_0, A_1);
+            invoker_TMPro_TextContainer_op_Equality_p0_p1.Invoke(default, left, right);
             invoker_TMPro_TextContainer_op_Equality_p0_p1.Invoke(default);
         }
     }
